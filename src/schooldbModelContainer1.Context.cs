@@ -54,7 +54,7 @@ namespace School_Management_System.Models
                 // The set is created on first access and cached, so later reads return the same
                 // ObjectSet instance. This check is not thread-safe, but a context is normally
                 // used by one request at a time.
-                if ((_attendances == null))
+                if (_attendances == null)
                 {
                     _attendances = base.CreateObjectSet<attendance>("attendances");
                 }
@@ -67,7 +67,7 @@ namespace School_Management_System.Models
         {
             get
             {
-                if ((_classes == null))
+                if (_classes == null)
                 {
                     // The set name "classes" must match the entity set name in the model. A
                     // mismatch only fails at runtime.
@@ -82,7 +82,7 @@ namespace School_Management_System.Models
         {
             get
             {
-                if ((_families == null))
+                if (_families == null)
                 {
                     _families = base.CreateObjectSet<family>("families");
                 }
@@ -95,7 +95,7 @@ namespace School_Management_System.Models
         {
             get
             {
-                if ((_students == null))
+                if (_students == null)
                 {
                     _students = base.CreateObjectSet<student>("students");
                 }
@@ -108,7 +108,7 @@ namespace School_Management_System.Models
         {
             get
             {
-                if ((_teachers == null))
+                if (_teachers == null)
                 {
                     _teachers = base.CreateObjectSet<teacher>("teachers");
                 }
